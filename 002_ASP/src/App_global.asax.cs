@@ -1,0 +1,142 @@
+#pragma warning disable 1591
+
+namespace ASP
+{
+    using System.Collections.Generic;
+    using System.Web.Mvc.Html;
+    
+    
+    /// <summary>
+    ///_Page_Views_Rbx_Index_cshtml
+    ///</summary>
+    public class _Page_Views_Rbx_Index_cshtml : System.Web.Mvc.WebViewPage<HC.Web.Models.Shared.TemplateModel>
+    {
+        
+        public _Page_Views_Rbx_Index_cshtml()
+        {
+        }
+        protected global_asax ApplicationInstance
+        {
+            get
+            {
+                // Casts without a check, so this throws if the running application instance is not
+                // global_asax.
+                return ((global_asax)(this.Context.ApplicationInstance));
+            }
+        }
+        public override void Execute()
+        {
+            
+            #line 1  "..\..\Views\Rbx\Index.cshtml"
+ 
+    // Localizer keys are looked up in the "server-backup" resource group; a missing key affects
+    // only the displayed text, not the page flow.
+    Model.Title = HC.Web.Common.Localizer.T(Html, "server-backup", "TH-ServerListing");
+    // Breadcrumb entries are shown in list order, so ManageServers comes before MyServer.
+    Model.BredCrums = new List<string>() { HC.Web.Common.Localizer.T(Html, "server-backup", "Quick-Link1-ManageServers"), 
+        HC.Web.Common.Localizer.T(Html, "server-backup", "Quick-Link1-MyServer")
+    };
+
+    // Null rather than an empty list; whatever renders Buttons must tolerate null for this page.
+    Model.Buttons = null;
+
+            
+            #line default
+            #line hidden
+// The id written here must match the jQuery selector in the script block below; renaming one
+// without the other leaves the grid unbound.
+WriteLiteral("\r\n\r\n<div id=\"RbxServersGridContainer\" class=\"GridContainer\">\r\n");
+
+            
+            #line 15 "..\..\Views\Rbx\Index.cshtml"
+// Runs the ListRbxServers action of the Rbx controller as a child request and writes its output
+// straight into the container, before the closing div.
+Html.RenderAction("ListRbxServers", "Rbx");
+
+            
+            #line default
+            #line hidden
+// The script runs after the container and its rendered list are written, so the selector finds the
+// markup that Servers.BindServersGrid turns into the interactive grid.
+WriteLiteral("\r\n</div>\r\n\r\n<script>\r\n    Servers.BindServersGrid($(\"#RbxServersGridContainer\"));\r\n" +
+"</script>");
+
+        }
+    }
+}
+namespace __ASP {
+    using System;
+    using System.Collections.Generic;
+    
+    
+    /// <summary>
+    ///FastObjectFactory_app_web_mcplb4z4
+    ///</summary>
+    internal class FastObjectFactory_app_web_mcplb4z4
+    {
+        
+        /// <summary>
+        /// Private constructor; only the static Create methods are used to build pages.
+        /// </summary>
+        private FastObjectFactory_app_web_mcplb4z4()
+        {
+        }
+        
+        /// <summary>
+        ///Create_ASP__Page_Views_Rbx_BackupLoggingDetails_cshtml Object Factory
+        ///</summary>
+        private static object Create_ASP__Page_Views_Rbx_BackupLoggingDetails_cshtml()
+        {
+            return new ASP._Page_Views_Rbx_BackupLoggingDetails_cshtml();
+        }
+        
+        /// <summary>
+        ///Create_ASP__Page_Views_Rbx_RbxRestoreConflicts_cshtml Object Factory
+        ///</summary>
+        private static object Create_ASP__Page_Views_Rbx_RbxRestoreConflicts_cshtml()
+        {
+            return new ASP._Page_Views_Rbx_RbxRestoreConflicts_cshtml();
+        }
+        
+        /// <summary>
+        ///Create_ASP__Page_Views_Rbx_RestoreServerPath_cshtml Object Factory
+        ///</summary>
+        private static object Create_ASP__Page_Views_Rbx_RestoreServerPath_cshtml()
+        {
+            return new ASP._Page_Views_Rbx_RestoreServerPath_cshtml();
+        }
+        
+        /// <summary>
+        ///Create_ASP__Page_Views_Rbx_RbxBackupSummary_cshtml Object Factory
+        ///</summary>
+        private static object Create_ASP__Page_Views_Rbx_RbxBackupSummary_cshtml()
+        {
+            return new ASP._Page_Views_Rbx_RbxBackupSummary_cshtml();
+        }
+        
+        /// <summary>
+        ///Create_ASP__Page_Views_Rbx_ListRbxServers_cshtml Object Factory
+        ///</summary>
+        private static object Create_ASP__Page_Views_Rbx_ListRbxServers_cshtml()
+        {
+            return new ASP._Page_Views_Rbx_ListRbxServers_cshtml();
+        }
+        
+        /// <summary>
+        ///Create_ASP__Page_Views_Rbx_BackupServer_cshtml Object Factory
+        ///</summary>
+        private static object Create_ASP__Page_Views_Rbx_BackupServer_cshtml()
+        {
+            return new ASP._Page_Views_Rbx_BackupServer_cshtml();
+        }
+        
+        /// <summary>
+        ///Create_ASP__Page_Views_Rbx_Index_cshtml Object Factory
+        ///</summary>
+        private static object Create_ASP__Page_Views_Rbx_Index_cshtml()
+        {
+            return new ASP._Page_Views_Rbx_Index_cshtml();
+        }
+    }
+}
+#pragma warning restore 1591
