@@ -9,26 +9,21 @@ namespace ASP
     using System.Web.Mvc;
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
     using System.Web.WebPages;
-    using HC.Web.Common;
-    using HC.Web.Models.Archive;
-    using HC.Web.Models.Login;
-    using HC.Web.Models.SetupModels;
-    using HC.Web.Models.Shared;
-    using HC.Web.Models.Skype;
+    using BRARENEX.Web.Common;
+    using BRARENEX.Web.Models.Shared;
+    using BRARENEX.Web.Models.Skype;
     
     #line 1 "..\..\Views\SkypeServer\EditSkypePolicyProfile.cshtml"
-    using HC.Web.Models.Users;
     
     #line default
     #line hidden
     
     #line 2 "..\..\Views\SkypeServer\EditSkypePolicyProfile.cshtml"
-    using resource = HC.Web.Common.Localizer;
+    using resource = BRARENEX.Web.Common.Localizer;
     
     #line default
     #line hidden
@@ -38,7 +33,7 @@ namespace ASP
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.WebPages.Razor", "2.0.0.0")]
     [System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [System.Web.WebPages.PageVirtualPathAttribute("~/Views/SkypeServer/EditSkypePolicyProfile.cshtml")]
-    public partial class _Page_Views_SkypeServer_EditSkypePolicyProfile_cshtml : System.Web.Mvc.WebViewPage<HC.Web.Models.Skype.SkypePolicyProfileModel>
+    public partial class _Page_Views_SkypeServer_EditSkypePolicyProfile_cshtml : System.Web.Mvc.WebViewPage<BRARENEX.Web.Models.Skype.SkypePolicyProfileModel>
     {
         public _Page_Views_SkypeServer_EditSkypePolicyProfile_cshtml()
         {

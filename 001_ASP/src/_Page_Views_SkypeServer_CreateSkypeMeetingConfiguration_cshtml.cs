@@ -34,19 +34,16 @@ namespace ASP
     using BRARENEX.Web.Models;
     
     #line 6 "..\..\SkypeServer\CreateSkypeMeetingConfiguration.cshtml"
-    using BRARENEX.Web.Controllers.Helpers;
     
     #line default
     #line hidden
     
     #line 7 "..\..\SkypeServer\CreateSkypeMeetingConfiguration.cshtml"
-    using BRARENEX.Web.Models.MyAccount;
     
     #line default
     #line hidden
     
     #line 4 "..\..\SkypeServer\CreateSkypeMeetingConfiguration.cshtml"
-    using BRARENEX.Web.Models.Admin;
     
     #line default
     #line hidden

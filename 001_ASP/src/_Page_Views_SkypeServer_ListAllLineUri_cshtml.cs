@@ -42,13 +42,11 @@ namespace ASP
     #line hidden
     
     #line 5 "..\..\SkypeServer\ListAllLineUri.cshtml"
-    using BRARENEX.Web.Controllers.Helpers;
     
     #line default
     #line hidden
     
     #line 7 "..\..\SkypeServer\ListAllLineUri.cshtml"
-    using BRARENEX.Web.Models.MyAccount;
     
     #line default
     #line hidden

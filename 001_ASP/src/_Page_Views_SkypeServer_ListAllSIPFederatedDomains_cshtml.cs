@@ -41,13 +41,11 @@ namespace ASP
     #line hidden
     
     #line 5 "..\..\SkypeServer\ListAllSIPFederatedDomains.cshtml"
-    using BRARENEX.Web.Controllers.Helpers;
     
     #line default
     #line hidden
     
     #line 7 "..\..\SkypeServer\ListAllSIPFederatedDomains.cshtml"
-    using BRARENEX.Web.Models.MyAccount;
     
     #line default
     #line hidden

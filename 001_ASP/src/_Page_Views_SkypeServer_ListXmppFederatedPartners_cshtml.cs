@@ -9,8 +9,6 @@ namespace ASP {
     using System.Web.Mvc.Ajax;
     using System.Web.Mvc.Html;
     using System.Web.Mvc.Razor;
-    using System.Web.Mvc.WebPages;
-    using System.Web.Optimization;
     using System.Web.Routing;
     using System.Web.Security;
     using System.Web.UI;
@@ -18,7 +16,6 @@ namespace ASP {
     using System.Web.WebPages.Html;
     using System.Web.WebPages.Scope;
     using BRARENEX.Web.Common;
-    using BRARENEX.Web.Models.AdminManagement;
     using BRARENEX.Web.Models.Shared;
     using BRARENEX.Web.Models.Skype;
     using BRARENEX.Web;
@@ -35,23 +32,19 @@ namespace ASP {
     
     #line default
     #line hidden
-    using RoleEnum = BRARENEX.Web.Common.RoleEnum;
     
     #line 7 "..\..\Views\SkypeServer\ListXmppFederatedPartners.cshtml"
     using BRARENEX.Web.Models.Shared;
     
     #line default
     #line hidden
-    using ServicesEnum = BRARENEX.Web.Common.ServicesEnum;
     
     #line 8 "..\..\Views\SkypeServer\ListXmppFederatedPartners.cshtml"
-    using Trirand.Web.Mvc;
     
     #line default
     #line hidden
     
     #line 9 "..\..\Views\SkypeServer\ListXmppFederatedPartners.cshtml"
-    using BRARENEX.Web.Models.AdminManagement;
     
     #line default
     #line hidden

@@ -9,7 +9,7 @@ namespace ASP
     /// <summary>
     ///_Page_Views_Rbx_Index_cshtml
     ///</summary>
-    public class _Page_Views_Rbx_Index_cshtml : System.Web.Mvc.WebViewPage<HC.Web.Models.Shared.TemplateModel>
+    public class _Page_Views_Rbx_Index_cshtml : System.Web.Mvc.WebViewPage<BRARENEX.Web.Models.Shared.TemplateModel>
     {
         
         public _Page_Views_Rbx_Index_cshtml()
@@ -31,10 +31,10 @@ namespace ASP
  
     // Localizer keys are looked up in the "server-backup" resource group; a missing key affects
     // only the displayed text, not the page flow.
-    Model.Title = HC.Web.Common.Localizer.T(Html, "server-backup", "TH-ServerListing");
+    Model.Title = BRARENEX.Web.Common.Localizer.T(Html, "server-backup", "TH-ServerListing");
     // Breadcrumb entries are shown in list order, so ManageServers comes before MyServer.
-    Model.BredCrums = new List<string>() { HC.Web.Common.Localizer.T(Html, "server-backup", "Quick-Link1-ManageServers"), 
-        HC.Web.Common.Localizer.T(Html, "server-backup", "Quick-Link1-MyServer")
+    Model.BredCrums = new List<string>() { BRARENEX.Web.Common.Localizer.T(Html, "server-backup", "Quick-Link1-ManageServers"), 
+        BRARENEX.Web.Common.Localizer.T(Html, "server-backup", "Quick-Link1-MyServer")
     };
 
     // Null rather than an empty list; whatever renders Buttons must tolerate null for this page.
