@@ -52,14 +52,19 @@ var Grid = {
     ShowIf: function (root) {
         $(root || document).find('[data-showif]').each(function () {
             var Obj = Grid.Cell(this).data('obj');
-            $(this).toggle(!!eval($(this).data('showif')));
+            var expr = $(this).data('showif');
+            $(this).toggle(!expr || !!eval(expr));
         });
     },
-    // The grid of el, for Reload, and the request that a button sends for its row.
-    Post: function (url, el) {
+    // A row's button: the dialog of url for the row, or a post of the row to url; then the row's grid reloads.
+    Edit: function (url, el, data) {
+        Grid.Current = $(el).closest('.grid');
+        Layout.OpenDialog(url + '?' + $.param(data || Grid.Data(el)));
+    },
+    Post: function (url, el, data) {
         Grid.Current = $(el).closest('.grid');
         Layout.Loading(true);
-        $.post(url, Grid.Data(el)).always(function () {
+        $.post(url, data || Grid.Data(el)).always(function () {
             Layout.Loading(false);
             Grid.Reload();
         });
@@ -84,5 +89,39 @@ $(function () {
 var Servers = {
     BindServersGrid: function (container) {
         Grid.ShowIf(container);
+    }
+};
+
+// The list's server role is the hidden SkypeServerRoleId beside its grid.
+var SkypeLocationPolicy = {
+    Data: function (btn) {
+        return $.extend(Grid.Data(btn), { serverRoleId: $('#SkypeServerRoleId').val() });
+    },
+    EditSkypeLocationPolicy: function (btn) {
+        Grid.Edit('SkypeServer/EditSkypeLocationPolicy', btn, SkypeLocationPolicy.Data(btn));
+    },
+    DeleteSkypeLocationPolicy: function (btn) {
+        Grid.Post('SkypeServer/DeleteSkypeLocationPolicy', btn, SkypeLocationPolicy.Data(btn));
+    }
+};
+
+var SkypeFederatedDomains = {
+    DeleteFederatedDomain: function (btn) {
+        Grid.Post('SkypeServer/DeleteFederatedDomain', btn);
+    }
+};
+
+var SkypeLineURIs = {
+    DeleteLineURI: function (btn) {
+        Grid.Post('SkypeServer/DeleteLineURI', btn);
+    }
+};
+
+var SkypeXmppFederatedPartners = {
+    EditSkypeXmppFederatedPartners: function (btn) {
+        Grid.Edit('SkypeServer/EditSkypeXmppFederatedPartners', btn);
+    },
+    DeleteSkypeXmppFederatedPartners: function (btn) {
+        Grid.Post('SkypeServer/DeleteSkypeXmppFederatedPartners', btn);
     }
 };

@@ -1,0 +1,97 @@
+using System.Linq;
+using System.Web.Mvc;
+using BRARENEX.Web.Models.Skype;
+
+namespace BRARENEX.Web.Controllers
+{
+    public class SkypeServerController : BaseController
+    {
+        public ActionResult ListSkypeLocationPolicies(int serverRoleId, int page = 1, string sortBy = null, string sortOrder = null)
+        {
+            var model = new LocationPolicyListModel { SkypeServerRoleId = serverRoleId };
+            model.LocationPolicy = Page(model, Backend.LocationPolicies.Where(p => p.ServerRoleId == serverRoleId), page, sortBy, sortOrder);
+            return View(model);
+        }
+
+        public ActionResult EditSkypeLocationPolicy(int serverRoleId, string name)
+        {
+            return View(Backend.LocationPolicies.First(p => p.ServerRoleId == serverRoleId && p.Name == name));
+        }
+
+        [HttpPost, ValidateAntiForgeryToken]
+        public ActionResult EditSkypeLocationPolicy(LocationPolicy policy)
+        {
+            LocationPolicy saved = Backend.LocationPolicies.First(p => p.ServerRoleId == policy.ServerRoleId && p.Name == policy.Name);
+            saved.UseLocationForE911Only = policy.UseLocationForE911Only;
+            saved.PstnUsage = policy.PstnUsage;
+            return new EmptyResult();
+        }
+
+        [HttpPost]
+        public ActionResult DeleteSkypeLocationPolicy(int serverRoleId, string name)
+        {
+            Backend.LocationPolicies.RemoveAll(p => p.ServerRoleId == serverRoleId && p.Name == name);
+            return new EmptyResult();
+        }
+
+        public ActionResult ListAllSIPFederatedDomains(int serverRoleId)
+        {
+            return View(new SkypeFederatedDomainListModel
+            {
+                ServerRoleId = serverRoleId,
+                FederatedDomains = Backend.FederatedDomains.Where(d => d.ServerRoleId == serverRoleId).ToList()
+            });
+        }
+
+        [HttpPost]
+        public ActionResult DeleteFederatedDomain(string domainName, int serverRoleId, string domainType)
+        {
+            Backend.FederatedDomains.RemoveAll(d => d.DomainName == domainName && d.ServerRoleId == serverRoleId && d.DomainType == domainType);
+            return new EmptyResult();
+        }
+
+        // With refreshRow=true, the one line URI that lineURIId names, for the view to answer as that row alone.
+        public ActionResult ListAllLineUri(int serverRoleId, int page = 1, string sortBy = null, string sortOrder = null, bool refreshRow = false, int lineURIId = 0)
+        {
+            var model = new LineUriListModel { ServerRoleId = serverRoleId };
+            model.LineUris = Page(model, Backend.LineUris.Where(l => l.ServerRoleId == serverRoleId && (!refreshRow || l.LineURIId == lineURIId)), page, sortBy, sortOrder);
+            return View(model);
+        }
+
+        [HttpPost]
+        public ActionResult DeleteLineURI(int lineURIId)
+        {
+            Backend.LineUris.RemoveAll(l => l.LineURIId == lineURIId);
+            return new EmptyResult();
+        }
+
+        public ActionResult ListXmppFederatedPartners(int serverRoleId, int page = 1, string sortBy = null, string sortOrder = null)
+        {
+            var model = new SkypeXmppFederatedPartnersListModel { SkypeServerRoleId = serverRoleId };
+            model.XmppFederatedDomains = Page(model, Backend.XmppPartners.Where(x => x.ServerRoleId == serverRoleId), page, sortBy, sortOrder);
+            return View(model);
+        }
+
+        public ActionResult EditSkypeXmppFederatedPartners(int serverRoleId, string domainName)
+        {
+            return View(Backend.XmppPartners.First(x => x.ServerRoleId == serverRoleId && x.DomainName == domainName));
+        }
+
+        [HttpPost, ValidateAntiForgeryToken]
+        public ActionResult EditSkypeXmppFederatedPartners(SkypeXmppFederatedPartner partner)
+        {
+            SkypeXmppFederatedPartner saved = Backend.XmppPartners.First(x => x.ServerRoleId == partner.ServerRoleId && x.DomainName == partner.DomainName);
+            saved.AdditionalDomainsName = partner.AdditionalDomainsName;
+            saved.PartnerTypeDisp = partner.PartnerTypeDisp;
+            saved.Description = partner.Description;
+            return new EmptyResult();
+        }
+
+        [HttpPost]
+        public ActionResult DeleteSkypeXmppFederatedPartners(int serverRoleId, string domainName)
+        {
+            Backend.XmppPartners.RemoveAll(x => x.ServerRoleId == serverRoleId && x.DomainName == domainName);
+            return new EmptyResult();
+        }
+    }
+}
