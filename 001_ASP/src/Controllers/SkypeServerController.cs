@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using BRARENEX.Web.Models.Skype;
@@ -6,6 +7,69 @@ namespace BRARENEX.Web.Controllers
 {
     public class SkypeServerController : BaseController
     {
+        public ActionResult EditSkypePolicyProfile(int profileId)
+        {
+            SkypePolicyProfileModel profile = Backend.PolicyProfiles.First(p => p.SkypePolicyProfileId == profileId);
+            return View(ProfileForm(new SkypePolicyProfileModel
+            {
+                SkypePolicyProfileId = profileId,
+                ServerRoleId = profile.ServerRoleId,
+                ProfileName = profile.ProfileName
+            }));
+        }
+
+        // One select for each user-policy type of the server role, the profile's choice selected.
+        public ActionResult GetSkypeUserPoliciesDetail(int serverRoleId, int profileId)
+        {
+            ViewBag.Policies = Backend.UserPolicies.Where(p => p.ServerRoleId == serverRoleId).ToList();
+            return View(Backend.PolicyProfiles.First(p => p.SkypePolicyProfileId == profileId));
+        }
+
+        // Saves the profile's name and chosen policies, and answers the form again.
+        [HttpPost, ValidateAntiForgeryToken]
+        public ActionResult GetSkypeUserPoliciesDetail(SkypePolicyProfileModel model)
+        {
+            if (ModelState.IsValid)
+            {
+                SkypePolicyProfileModel saved = Backend.PolicyProfiles.First(p => p.SkypePolicyProfileId == model.SkypePolicyProfileId);
+                saved.ProfileName = model.ProfileName;
+                saved.PolicyIds = model.PolicyIds ?? new List<int>();
+            }
+            return View("EditSkypePolicyProfile", ProfileForm(model));
+        }
+
+        SkypePolicyProfileModel ProfileForm(SkypePolicyProfileModel model)
+        {
+            model.SkypeServerList = new SelectList(Backend.ServerRoles, "ServerRoleId", "Name");
+            return model;
+        }
+
+        public ActionResult ManageSkypeMeetingConfigurationIndex()
+        {
+            ViewBag.Sites = Backend.RegistrarSites.Where(s => !Backend.MeetingConfigurations.Any(m => m.SkypeServerRoleId == s.ServerRoleId && m.Name == s.Name)).ToList();
+            return View(Backend.MeetingConfigurations);
+        }
+
+        public ActionResult CreateSkypeMeetingConfiguration(int serverRoleId, string name)
+        {
+            return View(new MeetingConfigurationModel
+            {
+                SkypeServerRoleId = serverRoleId,
+                Name = name,
+                RegistrarSiteDisplayName = Backend.RegistrarSites.First(s => s.ServerRoleId == serverRoleId && s.Name == name).DisplayName
+            });
+        }
+
+        [HttpPost, ValidateAntiForgeryToken]
+        public ActionResult CreateSkypeMeetingConfiguration(MeetingConfigurationModel model)
+        {
+            model.RegistrarSiteDisplayName = Backend.RegistrarSites.First(s => s.ServerRoleId == model.SkypeServerRoleId && s.Name == model.Name).DisplayName;
+            if (!ModelState.IsValid)
+                return View(model);
+            Backend.MeetingConfigurations.Add(model);
+            return new EmptyResult();
+        }
+
         public ActionResult ListSkypeLocationPolicies(int serverRoleId, int page = 1, string sortBy = null, string sortOrder = null)
         {
             var model = new LocationPolicyListModel { SkypeServerRoleId = serverRoleId };
