@@ -32,12 +32,10 @@ var Grid = {
     },
     Load: function (grid, page, sortBy, sortOrder) {
         var url = grid.data('url');
-        Grid.Current = grid;
         $.get(url + (url.indexOf('?') < 0 ? '?' : '&') + $.param({ page: page, sortBy: sortBy || '', sortOrder: sortOrder || '' }), function (html) {
             var nodes = $($.parseHTML($.trim(html), document, true)), found = nodes.filter('.grid').add(nodes.find('.grid'));
             if (found.length) {
                 grid.replaceWith(found);
-                Grid.Current = found;
             } else {
                 grid.find('tbody').append(nodes.filter('tr'));
                 grid.find('.pagination li').removeClass('active').eq(page - 1).addClass('active');
