@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace BRARENEX.Web.Tests
@@ -17,7 +18,9 @@ namespace BRARENEX.Web.Tests
         public void PolicyProfileSavesItsNameAndPoliciesAndRefusesAnEmptyName()
         {
             const string form = "SkypeServer/EditSkypePolicyProfile?profileId=1", policies = "SkypeServer/GetSkypeUserPoliciesDetail?serverRoleId=1&profileId=1";
-            Assert.Contains("<option selected=\"selected\" value=\"1\">fe01.contoso.com</option>", site.Get(form));
+            string page = site.Get(form);
+            Assert.Contains("<option selected=\"selected\" value=\"1\">fe01.contoso.com</option>", page);
+            Assert.Contains("$('select#ServerRoleIdInEditDialog').change(", page);
             string detail = site.Get(policies, true);
             Assert.Equal(3, detail.Split("<select").Length - 1);
             Assert.Contains("<option value=\"3\" selected=\"selected\">Global</option>", detail);
@@ -40,6 +43,12 @@ namespace BRARENEX.Web.Tests
             Assert.Contains("<option value=\"2\" selected=\"selected\">LargeMeetings</option>", detail);
             Assert.Contains("<option value=\"4\" selected=\"selected\">AllowFederation</option>", detail);
             Assert.DoesNotContain("<option value=\"1\" selected", detail);
+
+            site.Post("SkypeServer/GetSkypeUserPoliciesDetail", new Dictionary<string, string>
+            {
+                ["SkypePolicyProfileId"] = "1", ["ServerRoleId"] = "2", ["ProfileName"] = "Renamed", ["PolicyIds[0]"] = "7"
+            }, form);
+            Assert.Contains("<option selected=\"selected\" value=\"2\">fe02.fabrikam.com</option>", site.Get(form));
         }
 
         [Fact]
@@ -48,7 +57,9 @@ namespace BRARENEX.Web.Tests
             const string form = "SkypeServer/CreateSkypeMeetingConfiguration?serverRoleId=2&name=Site%3aParis";
             const string index = "SkypeServer/ManageSkypeMeetingConfigurationIndex";
             Assert.Contains("name=Site%3aParis", site.Get(index, true));
-            Assert.Contains("<p class=\"form-control-static\">Paris</p>", site.Get(form, true));
+            string page = site.Get(form, true);
+            Assert.Contains("<p class=\"form-control-static\">Paris</p>", page);
+            Assert.Single(Regex.Matches(page, "<option selected"));
             var fields = new Dictionary<string, string>
             {
                 ["Name"] = "Site:Paris", ["SkypeServerRoleId"] = "2", ["PstnCallersBypassLobby"] = "true", ["DesignateAsPresenter"] = "company",

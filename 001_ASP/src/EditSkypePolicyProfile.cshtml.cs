@@ -244,7 +244,7 @@ WriteLiteral(";\r\n\r\n        $(\'form#skypePolicyProfile #user-policies\').htm
 "0px;\\\"  class=\\\"spinnerbg\\\"></div>\").load(\'SkypeServer/GetSkypeUserPoliciesDetai" +
 "l?serverRoleId=\' + serverRoleId + \'&profileId=\'+ profileId,\r\n            func" +
 "tion() {\r\n                $(\'form#skypePolicyProfile #user-policies\').removeAttr" +
-"(\"style\");\r\n            });\r\n        $(\'select#ServerRoleIdInDialog\').chang" +
+"(\"style\");\r\n            });\r\n        $(\'select#ServerRoleIdInEditDialog\').chang" +
 "e(function () {\r\n            var chnagedServerRoleId = $(\'#ServerRoleIdInEditD" +
 "ialog option:selected\').val();\r\n            $(\'form#skypePolicyProfile #user-p" +
 "olicies\').html(\"<div class=\\\"spinnerbg\\\" style=\\\"height 50px;\\\"></div>\").load(\'Sky" +

@@ -149,7 +149,7 @@ WriteLiteral("</label>\r\n            <div class=\"col-sm-8\">\r\n              
             
             #line default
             #line hidden
-WriteLiteral("</option>\r\n                        <option selected=\"\" value=\"company\">");
+WriteLiteral("</option>\r\n                        <option value=\"company\">");
 
             
             #line 39 "..\..\SkypeServer\CreateSkypeMeetingConfiguration.cshtml"
@@ -158,7 +158,7 @@ WriteLiteral("</option>\r\n                        <option selected=\"\" value=\
             
             #line default
             #line hidden
-WriteLiteral("</option>\r\n                        <option selected=\"\" value=\"everyone\">");
+WriteLiteral("</option>\r\n                        <option value=\"everyone\">");
 
             
             #line 40 "..\..\SkypeServer\CreateSkypeMeetingConfiguration.cshtml"

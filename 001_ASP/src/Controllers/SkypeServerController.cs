@@ -25,7 +25,7 @@ namespace BRARENEX.Web.Controllers
             return View(Backend.PolicyProfiles.First(p => p.SkypePolicyProfileId == profileId));
         }
 
-        // Saves the profile's name and chosen policies, and answers the form again.
+        // Saves the profile's name, server role and chosen policies, and answers the form again.
         [HttpPost, ValidateAntiForgeryToken]
         public ActionResult GetSkypeUserPoliciesDetail(SkypePolicyProfileModel model)
         {
@@ -33,6 +33,7 @@ namespace BRARENEX.Web.Controllers
             {
                 SkypePolicyProfileModel saved = Backend.PolicyProfiles.First(p => p.SkypePolicyProfileId == model.SkypePolicyProfileId);
                 saved.ProfileName = model.ProfileName;
+                saved.ServerRoleId = model.ServerRoleId;
                 saved.PolicyIds = model.PolicyIds ?? new List<int>();
             }
             return View("EditSkypePolicyProfile", ProfileForm(model));
