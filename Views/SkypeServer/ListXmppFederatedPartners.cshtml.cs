@@ -15,9 +15,6 @@ namespace ASP {
     using System.Web.WebPages;
     using System.Web.WebPages.Html;
     using System.Web.WebPages.Scope;
-    using BRARENEX.Web.Common;
-    using BRARENEX.Web.Models.Shared;
-    using BRARENEX.Web.Models.Skype;
     using BRARENEX.Web;
 
     
