@@ -68,7 +68,7 @@ namespace ASP
             #line 9 "..\..\SkypeServer\CreateSkypeMeetingConfiguration.cshtml"
    
     Model.Title = Localizer.T(Html, "manage-smc", "Create");
-    var ajaxOptincereate = new AjaxOptions { HttpMethod = "Post", OnBegin = "Layout.Loading(true);", InsertionMode = InsertionMode.Replace, OnComplete = "Layout.Loading(false);Layout.LoadContent('/SkypeServer/ManageSkypeMeetingConfigurationIndex');" };
+    var ajaxOptionsCreate = new AjaxOptions { HttpMethod = "Post", OnBegin = "Layout.Loading(true);", InsertionMode = InsertionMode.Replace, OnComplete = "Layout.Loading(false);Layout.LoadContent('/SkypeServer/ManageSkypeMeetingConfigurationIndex');" };
 
     
 
@@ -79,7 +79,7 @@ WriteLiteral("\r\n<div id=\"skype-user-MeetingConfiguration-policy-settings\">\r
 
             
             #line 13 "..\..\SkypeServer\CreateSkypeMeetingConfiguration.cshtml"
-using (Ajax.BeginForm("CreateSkypeMeetingConfiguration", "SkypeServer", ajaxOptincereate, new { @class = "form-horizontal", @id = "CreateSkypeMeetingConfiguration", @name = "CreateSkypeMeetingConfiguration" }))
+using (Ajax.BeginForm("CreateSkypeMeetingConfiguration", "SkypeServer", ajaxOptionsCreate, new { @class = "form-horizontal", @id = "CreateSkypeMeetingConfiguration", @name = "CreateSkypeMeetingConfiguration" }))
 {
             
             #line default

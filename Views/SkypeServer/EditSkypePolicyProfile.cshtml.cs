@@ -229,8 +229,8 @@ WriteLiteral("\r\n</div>\r\n\r\n<script");
 
 WriteLiteral(" type=\"text/javascript\"");
 
-WriteLiteral(">\r\n\r\n    $(document).ready(function() {\r\n        $(\'#ServerRoleIdInEditDialog\').D" +
-"ISABLED;\r\n        var serverRoleId = $(\'#ServerRoleIdInEditDialog option:selec" +
+WriteLiteral(">\r\n\r\n    $(document).ready(function() {\r\n" +
+"        var serverRoleId = $(\'#ServerRoleIdInEditDialog option:selec" +
 "ted\').val();\r\n        var profileId = ");
 
             
@@ -245,10 +245,10 @@ WriteLiteral(";\r\n\r\n        $(\'form#skypePolicyProfile #user-policies\').htm
 "l?serverRoleId=\' + serverRoleId + \'&profileId=\'+ profileId,\r\n            func" +
 "tion() {\r\n                $(\'form#skypePolicyProfile #user-policies\').removeAttr" +
 "(\"style\");\r\n            });\r\n        $(\'select#ServerRoleIdInEditDialog\').chang" +
-"e(function () {\r\n            var chnagedServerRoleId = $(\'#ServerRoleIdInEditD" +
+"e(function () {\r\n            var changedServerRoleId = $(\'#ServerRoleIdInEditD" +
 "ialog option:selected\').val();\r\n            $(\'form#skypePolicyProfile #user-p" +
 "olicies\').html(\"<div class=\\\"spinnerbg\\\" style=\\\"height 50px;\\\"></div>\").load(\'Sky" +
-"peServer/GetSkypeUserPoliciesDetail?serverRoleId=\' + chnagedServerRoleId+ \'&prof" +
+"peServer/GetSkypeUserPoliciesDetail?serverRoleId=\' + changedServerRoleId+ \'&prof" +
 "ileId=\'+ profileId,\r\n                function(parameters) {\r\n                    $(" +
 "\'form#skypePolicyProfile #user-policies\').removeAttr(\"style\");\r\n              " +
 "  });\r\n        });\r\n    });\r\n</script>");

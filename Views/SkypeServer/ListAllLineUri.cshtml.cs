@@ -129,7 +129,7 @@ Write(Html.Partial(@gridMode, new GridModel
     Buttons = new List<ButtonModel>()
     {
          new ButtonModel {
-                                Name="btnEditResource",
+                                Name="btnDelResource",
                                 ShowIf = @"Obj.AssignedToUserName == """" || Obj.AssignedToUserName == null",
                                 DisplayText= Localizer.T(Html, "line-uris","Delete"),
                                 Onclick= "SkypeLineURIs.DeleteLineURI(this);",
